@@ -8,7 +8,7 @@ namespace NEXO {
     [System.Runtime.InteropServices.GuidAttribute("4b404d2f-a8f5-4386-9524-155eaab82d95")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public class AmountsReqType : DORLELIO.COMMON.IAmountsReqType
+    public class AmountsReqType : IAmountsReqType
     {
         private string currencyField;
 

@@ -8,7 +8,7 @@ namespace NEXO {
     [System.Runtime.InteropServices.GuidAttribute("34451d04-9c72-4acf-89b7-99fe7ae25a0e")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public class AmountsRespType : DORLELIO.COMMON.IAmountsRespType
+    public class AmountsRespType : IAmountsRespType
     {
         private string currencyField;
 

@@ -8,7 +8,7 @@ namespace NEXO {
     [System.Runtime.InteropServices.GuidAttribute("a54250a6-72de-4ec7-9733-d8c55a4c08b5")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public class AreaSizeType : DORLELIO.COMMON.IAreaSizeType
+    public class AreaSizeType : IAreaSizeType
     {
         private string xField;
 

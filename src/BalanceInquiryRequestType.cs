@@ -8,7 +8,7 @@ namespace NEXO {
     [System.Runtime.InteropServices.GuidAttribute("5595abea-92fe-41fa-b398-96fb0cbf28a5")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public class BalanceInquiryRequestType : DORLELIO.COMMON.IBalanceInquiryRequestType
+    public class BalanceInquiryRequestType : IBalanceInquiryRequestType
     {
         private PaymentAccountReqType paymentAccountReqField = new PaymentAccountReqType();
 

@@ -1,15 +1,6 @@
 namespace NEXO
 {
 
-    public interface IGeographicCoordinatesType
-    {
-        string Latitude { get; set; }
-        string Longitude { get; set; }
-        bool LatitudeSpecified { get; set; }
-        bool LongitudeSpecified { get; set; }
-        bool ObjectHasBeenSet { get; }
-        string GeographicCoordinatesTypeClassName { get; }
-    }
 
 
     /// <remarks/>

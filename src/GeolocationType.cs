@@ -1,15 +1,6 @@
 namespace NEXO
 {
 
-    public interface IGeolocationType
-    {
-        GeographicCoordinatesType GeographicCoordinates { get; set; }
-        UTMCoordinatesType UTMCoordinates { get; set; }
-        bool GeographicCoordinatesSpecified { get; set; }
-        bool UTMCoordinatesSpecified { get; set; }
-        bool ObjectHasBeenSet { get; }
-        string GeolocationTypeClassName { get; }
-    }
 
 
 

@@ -1,29 +1,6 @@
 namespace NEXO
 {
 
-    public interface ILoyaltyAccountIDType
-    {
-        string[] EntryMode { get; set; }
-        string IdentificationType { get; set; }
-        string IdentificationSupport { get; set; }
-        string Value { get; set; }
-        bool EntryModeSpecified { get; set; }
-        string IdentificationTypeAsElement { get; set; }
-        bool IdentificationTypeAsElementSpecified { get; }
-        bool IdentificationTypeSpecified { get; set; }
-        string IdentificationSupportAsElement { get; set; }
-        bool IdentificationSupportAsElementSpecified { get; }
-        bool IdentificationSupportSpecified { get; set; }
-        bool ValueSpecified { get; set; }
-        int EntryModeLength();
-        string EntryModeGetItem(int index);
-        bool EntryModeSetItem(int index, string value);
-        bool EntryModeAddItem(string value);
-        bool EntryModeRemoveItem(int index);
-        int EntryModeInsertItem(int index, string value);
-        bool ObjectHasBeenSet { get; }
-        string LoyaltyAccountIDTypeClassName { get; }
-    }
 
 
     /// <remarks/>

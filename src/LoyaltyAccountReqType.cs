@@ -1,16 +1,6 @@
-using DORLELIO.COMMON;
 namespace NEXO
 {
 
-    public interface ILoyaltyAccountReqType
-    {
-        TransactionIdentificationType CardAcquisitionReference { get; set; }
-        LoyaltyAccountIDType LoyaltyAccountID { get; set; }
-        bool CardAcquisitionReferenceSpecified { get; set; }
-        bool LoyaltyAccountIDSpecified { get; set; }
-        bool ObjectHasBeenSet { get; }
-        string LoyaltyAccountReqTypeClassName { get; }
-    }
 
 
 

@@ -4,7 +4,6 @@ using System.Reflection.Emit;
 using System.Xml;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using DORLELIO.COMMON;
 
 namespace NEXO
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using DORLELIO.SERIALIZE;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.CodeDom;
 using Newtonsoft.Json;
-using DORLELIO.COMMON;
 
 namespace NEXO
 {

@@ -1,23 +1,6 @@
 namespace NEXO
 {
 
-    public interface ISensitiveMobileDataType
-    {
-        string MSISDN { get; set; }
-        string IMSI { get; set; }
-        string IMEI { get; set; }
-        string MSISDNAsElement { get; set; }
-        bool MSISDNAsElementSpecified { get; }
-        bool MSISDNSpecified { get; set; }
-        string IMSIAsElement { get; set; }
-        bool IMSIAsElementSpecified { get; }
-        bool IMSISpecified { get; set; }
-        string IMEIAsElement { get; set; }
-        bool IMEIAsElementSpecified { get; }
-        bool IMEISpecified { get; set; }
-        bool ObjectHasBeenSet { get; }
-        string SensitiveMobileDataTypeClassName { get; }
-    }
 
 
     /// <remarks/>

@@ -1,17 +1,6 @@
 namespace NEXO
 {
 
-    public interface IUTMCoordinatesType
-    {
-        string UTMZone { get; set; }
-        string UTMEastward { get; set; }
-        string UTMNorthward { get; set; }
-        bool UTMZoneSpecified { get; set; }
-        bool UTMEastwardSpecified { get; set; }
-        bool UTMNorthwardSpecified { get; set; }
-        bool ObjectHasBeenSet { get; }
-        string UTMCoordinatesTypeClassName { get; }
-    }
 	
 	
 	
