@@ -20,6 +20,7 @@ namespace NEXO
                 return r.AdditionalResponse;
             else
             {
+                r.Result = ResultEnumeration.Failure;
                 r.ErrorCondition = ErrorConditionEnumeration.Aborted;
                 // Each argument goes into the text as it is given. A null argument adds nothing,
                 // so the surrounding labels still appear with an empty gap.
