@@ -6,7 +6,8 @@ using NEXO;
 namespace NEXO.Example
 {
     /// <summary>
-    /// A sale system's side of a payment: composes the request envelope, writes it as XML and reads it back.
+    /// A sale system's side of a payment: composes the request envelope, writes it as XML and reads
+    /// it back; then a PIN service: prepares its request and reads a reply.
     /// </summary>
     class Program
     {
@@ -52,6 +53,23 @@ namespace NEXO.Example
                 body.SaleData.SaleTransactionID.TransactionID, body.SaleData.SaleTransactionID.TimeStamp,
                 body.PaymentTransaction.AmountsReq.RequestedAmount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture),
                 body.PaymentTransaction.AmountsReq.Currency);
+
+            var pin = new NexoPIN();
+            pin.RequestPINRequestType = PINRequestTypeEnumeration.PINVerify;
+            pin.RequestMaxWaitingTime = 30;
+            pin.CompleteRequest();
+            Console.WriteLine();
+            Console.WriteLine(ToXml(pin.RequestMessage));
+
+            string replyXml =
+                "<SaleToPOIResponse>" +
+                "<MessageHeader MessageClass=\"Service\" MessageCategory=\"PIN\" MessageType=\"Response\" ServiceID=\"" + pin.ServiceID + "\" />" +
+                "<PINResponse><Response Result=\"Failure\" ErrorCondition=\"WrongPIN\"><AdditionalResponse>Wrong PIN: 1 retries - Remaining retries: 2</AdditionalResponse></Response></PINResponse>" +
+                "</SaleToPOIResponse>";
+            pin.TakeReply(FromXml<SaleToPOIResponse>(replyXml));
+            NexoResponseType result = pin.GetReplyResult();
+            Console.WriteLine();
+            Console.WriteLine("PIN reply: {0} {1} \"{2}\"", result.Result, result.ErrorCondition, result.AdditionalResponse);
         }
     }
 }

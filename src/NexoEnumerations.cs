@@ -151,4 +151,157 @@ namespace NEXO {
         /// <remarks/>
         _end = 2,
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.9.7.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public enum MessageCategoryEnumeration {
+        
+        /// <remarks/>
+        _none = -2,
+        
+        /// <remarks/>
+        _begin = -1,
+        
+        /// <remarks/>
+        Abort = 0,
+        
+        /// <remarks/>
+        Admin = 1,
+        
+        /// <remarks/>
+        BalanceInquiry = 2,
+        
+        /// <remarks/>
+        Batch = 3,
+        
+        /// <remarks/>
+        CardAcquisition = 4,
+        
+        /// <remarks/>
+        CardReaderAPDU = 5,
+        
+        /// <remarks/>
+        CardReaderInit = 6,
+        
+        /// <remarks/>
+        CardReaderPowerOff = 7,
+        
+        /// <remarks/>
+        Diagnosis = 8,
+        
+        /// <remarks/>
+        Display = 9,
+        
+        /// <remarks/>
+        EnableService = 10,
+        
+        /// <remarks/>
+        Event = 11,
+        
+        /// <remarks/>
+        GetTotals = 12,
+        
+        /// <remarks/>
+        Input = 13,
+        
+        /// <remarks/>
+        InputUpdate = 14,
+        
+        /// <remarks/>
+        Login = 15,
+        
+        /// <remarks/>
+        Logout = 16,
+        
+        /// <remarks/>
+        Loyalty = 17,
+        
+        /// <remarks/>
+        Payment = 18,
+        
+        /// <remarks/>
+        PIN = 19,
+        
+        /// <remarks/>
+        Print = 20,
+        
+        /// <remarks/>
+        Reconciliation = 21,
+        
+        /// <remarks/>
+        Reversal = 22,
+        
+        /// <remarks/>
+        Sound = 23,
+        
+        /// <remarks/>
+        StoredValue = 24,
+        
+        /// <remarks/>
+        TransactionStatus = 25,
+        
+        /// <remarks/>
+        Transmit = 26,
+        
+        /// <remarks/>
+        _end = 27,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.9.7.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public enum PINRequestTypeEnumeration {
+        
+        /// <remarks/>
+        _none = -2,
+        
+        /// <remarks/>
+        _begin = -1,
+        
+        /// <remarks/>
+        PINVerify = 0,
+        
+        /// <remarks/>
+        PINVerifyOnly = 1,
+        
+        /// <remarks/>
+        PINEnter = 2,
+        
+        /// <remarks/>
+        _end = 3,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("myXSD", "4.9.7.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    public enum ReconciliationTypeEnumeration {
+        
+        /// <remarks/>
+        _none = -2,
+        
+        /// <remarks/>
+        _begin = -1,
+        
+        /// <remarks/>
+        SaleReconciliation = 0,
+        
+        /// <remarks/>
+        AcquirerSynchronisation = 1,
+        
+        /// <remarks/>
+        AcquirerReconciliation = 2,
+        
+        /// <remarks/>
+        PreviousReconciliation = 3,
+        
+        /// <remarks/>
+        _end = 4,
+    }
 }

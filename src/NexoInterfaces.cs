@@ -145,4 +145,208 @@ namespace NEXO
 		[DispId(4)]
 		ResponseType Response();
 	}
+
+	[ComVisible(true)]
+	[Guid("2E7D9BFE-8BA4-4C89-84A8-81BAEF423F22")]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface INexoPIN
+	{
+		[DispId(1)]
+		PINRequestType RequestData { get; }
+		[DispId(2)]
+		PINResponseType ReplyData { get; }
+		[DispId(3)]
+		PINRequestTypeEnumeration RequestPINRequestType { get; set; }
+		[DispId(4)]
+		int RequestMaxWaitingTime { get; set; }
+		[DispId(5)]
+		string ServiceID { get; set; }
+		[DispId(6)]
+		MessageCategoryEnumeration MessageCategory { get; }
+		[DispId(7)]
+		bool ResponseIsRequired { get; }
+		[DispId(8)]
+		NexoObject.InternalAction CompleteRequest();
+		[DispId(9)]
+		SaleToPOIRequest RequestMessage { get; }
+		[DispId(10)]
+		NexoObject.InternalAction CompleteReply();
+		[DispId(11)]
+		SaleToPOIResponse ReplyMessage { get; }
+		[DispId(12)]
+		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
+		[DispId(13)]
+		NexoResponseType GetReplyResult();
+		[DispId(14)]
+		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
+	}
+
+	[ComVisible(true)]
+	[Guid("CA332F42-EB60-4EFC-80BD-391EA78603FB")]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface INexoGetTotals
+	{
+		[DispId(1)]
+		GetTotalsRequestType RequestData { get; }
+		[DispId(2)]
+		GetTotalsResponseType ReplyData { get; }
+		[DispId(3)]
+		string ReplyPOIReconciliationID { get; set; }
+		[DispId(4)]
+		string ServiceID { get; set; }
+		[DispId(5)]
+		MessageCategoryEnumeration MessageCategory { get; }
+		[DispId(6)]
+		bool ResponseIsRequired { get; }
+		[DispId(7)]
+		NexoObject.InternalAction CompleteRequest();
+		[DispId(8)]
+		SaleToPOIRequest RequestMessage { get; }
+		[DispId(9)]
+		NexoObject.InternalAction CompleteReply();
+		[DispId(10)]
+		SaleToPOIResponse ReplyMessage { get; }
+		[DispId(11)]
+		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
+		[DispId(12)]
+		NexoResponseType GetReplyResult();
+		[DispId(13)]
+		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
+	}
+
+	[ComVisible(true)]
+	[Guid("6857F0D2-13CA-4BAD-97E3-72847E4B1B44")]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface INexoReconciliation
+	{
+		[DispId(1)]
+		ReconciliationRequestType RequestData { get; }
+		[DispId(2)]
+		ReconciliationResponseType ReplyData { get; }
+		[DispId(3)]
+		ReconciliationTypeEnumeration RequestReconciliationType { get; set; }
+		[DispId(4)]
+		string ServiceID { get; set; }
+		[DispId(5)]
+		MessageCategoryEnumeration MessageCategory { get; }
+		[DispId(6)]
+		bool ResponseIsRequired { get; }
+		[DispId(7)]
+		NexoObject.InternalAction CompleteRequest();
+		[DispId(8)]
+		SaleToPOIRequest RequestMessage { get; }
+		[DispId(9)]
+		NexoObject.InternalAction CompleteReply();
+		[DispId(10)]
+		SaleToPOIResponse ReplyMessage { get; }
+		[DispId(11)]
+		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
+		[DispId(12)]
+		NexoResponseType GetReplyResult();
+		[DispId(13)]
+		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
+	}
+
+	[ComVisible(true)]
+	[Guid("E5958A81-6ACC-4DB8-9A72-24274D935D19")]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface INexoStoredValue
+	{
+		[DispId(1)]
+		StoredValueRequestType RequestData { get; }
+		[DispId(2)]
+		StoredValueResponseType ReplyData { get; }
+		[DispId(3)]
+		string RequestSaleTransactionID { get; set; }
+		[DispId(4)]
+		string RequestSaleTransactionTimestamp { get; set; }
+		[DispId(5)]
+		string ServiceID { get; set; }
+		[DispId(6)]
+		MessageCategoryEnumeration MessageCategory { get; }
+		[DispId(7)]
+		bool ResponseIsRequired { get; }
+		[DispId(8)]
+		NexoObject.InternalAction CompleteRequest();
+		[DispId(9)]
+		SaleToPOIRequest RequestMessage { get; }
+		[DispId(10)]
+		NexoObject.InternalAction CompleteReply();
+		[DispId(11)]
+		SaleToPOIResponse ReplyMessage { get; }
+		[DispId(12)]
+		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
+		[DispId(13)]
+		NexoResponseType GetReplyResult();
+		[DispId(14)]
+		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
+	}
+
+	[ComVisible(true)]
+	[Guid("EEB30771-1370-47EF-A371-DB66B4EE2F6C")]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface INexoTransactionStatus
+	{
+		[DispId(1)]
+		TransactionStatusRequestType RequestData { get; }
+		[DispId(2)]
+		TransactionStatusResponseType ReplyData { get; }
+		[DispId(3)]
+		MessageReferenceType RequestMessageReference { get; set; }
+		[DispId(4)]
+		bool RequestReceiptReprintFlag { get; set; }
+		[DispId(5)]
+		MessageReferenceType ReplyMessageReference { get; set; }
+		[DispId(6)]
+		string ServiceID { get; set; }
+		[DispId(7)]
+		MessageCategoryEnumeration MessageCategory { get; }
+		[DispId(8)]
+		bool ResponseIsRequired { get; }
+		[DispId(9)]
+		NexoObject.InternalAction CompleteRequest();
+		[DispId(10)]
+		SaleToPOIRequest RequestMessage { get; }
+		[DispId(11)]
+		NexoObject.InternalAction CompleteReply();
+		[DispId(12)]
+		SaleToPOIResponse ReplyMessage { get; }
+		[DispId(13)]
+		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
+		[DispId(14)]
+		NexoResponseType GetReplyResult();
+		[DispId(15)]
+		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
+	}
+
+	[ComVisible(true)]
+	[Guid("7F6CC3B3-3176-4FAB-9C5E-E82460074C95")]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface INexoDeviceDisplay
+	{
+		[DispId(1)]
+		DisplayRequestType RequestData { get; }
+		[DispId(2)]
+		DisplayResponseType ReplyData { get; }
+		[DispId(3)]
+		string DeviceID { get; set; }
+		[DispId(4)]
+		MessageCategoryEnumeration MessageCategory { get; }
+		[DispId(5)]
+		bool ResponseIsRequired { get; }
+		[DispId(6)]
+		NexoObject.InternalAction CompleteRequest();
+		[DispId(7)]
+		SaleToPOIRequest RequestMessage { get; }
+		[DispId(8)]
+		NexoObject.InternalAction CompleteReply();
+		[DispId(9)]
+		SaleToPOIResponse ReplyMessage { get; }
+		[DispId(10)]
+		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
+		[DispId(11)]
+		NexoResponseType GetReplyResult();
+		[DispId(12)]
+		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
+	}
 }
