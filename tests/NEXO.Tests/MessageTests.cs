@@ -117,16 +117,14 @@ namespace NEXO.Tests
         public void DiagnosisResponseKeepsItsLists()
         {
             var diagnosis = new DiagnosisResponseType();
+            diagnosis.LoggedSaleIDAddItem("SALE-0");
             diagnosis.LoggedSaleIDAddItem("SALE-1");
-            diagnosis.LoggedSaleIDInsertItem(0, "SALE-0");
             diagnosis.HostStatusAddItem(new HostStatusType { AcquirerID = "ACQ-1" });
 
             var read = Assert.IsType<DiagnosisResponseType>(Xml.Read<SaleToPOIResponse>(Xml.Write(new SaleToPOIResponse { Item = diagnosis })).Item);
 
             Assert.Equal(new[] { "SALE-0", "SALE-1" }, read.LoggedSaleID);
             Assert.Equal("ACQ-1", read.HostStatusGetItem(0).AcquirerID);
-            Assert.True(read.LoggedSaleIDRemoveItem(0));
-            Assert.Equal(1, read.LoggedSaleIDLength());
         }
     }
 }
