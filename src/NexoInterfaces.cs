@@ -162,22 +162,20 @@ namespace NEXO
 		[DispId(5)]
 		string ServiceID { get; set; }
 		[DispId(6)]
-		MessageCategoryEnumeration MessageCategory { get; }
-		[DispId(7)]
 		bool ResponseIsRequired { get; }
-		[DispId(8)]
+		[DispId(7)]
 		NexoObject.InternalAction CompleteRequest();
-		[DispId(9)]
+		[DispId(8)]
 		SaleToPOIRequest RequestMessage { get; }
-		[DispId(10)]
+		[DispId(9)]
 		NexoObject.InternalAction CompleteReply();
-		[DispId(11)]
+		[DispId(10)]
 		SaleToPOIResponse ReplyMessage { get; }
-		[DispId(12)]
+		[DispId(11)]
 		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
-		[DispId(13)]
+		[DispId(12)]
 		NexoResponseType GetReplyResult();
-		[DispId(14)]
+		[DispId(13)]
 		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
 	}
 
@@ -195,22 +193,20 @@ namespace NEXO
 		[DispId(4)]
 		string ServiceID { get; set; }
 		[DispId(5)]
-		MessageCategoryEnumeration MessageCategory { get; }
-		[DispId(6)]
 		bool ResponseIsRequired { get; }
-		[DispId(7)]
+		[DispId(6)]
 		NexoObject.InternalAction CompleteRequest();
-		[DispId(8)]
+		[DispId(7)]
 		SaleToPOIRequest RequestMessage { get; }
-		[DispId(9)]
+		[DispId(8)]
 		NexoObject.InternalAction CompleteReply();
-		[DispId(10)]
+		[DispId(9)]
 		SaleToPOIResponse ReplyMessage { get; }
-		[DispId(11)]
+		[DispId(10)]
 		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
-		[DispId(12)]
+		[DispId(11)]
 		NexoResponseType GetReplyResult();
-		[DispId(13)]
+		[DispId(12)]
 		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
 	}
 
@@ -228,22 +224,20 @@ namespace NEXO
 		[DispId(4)]
 		string ServiceID { get; set; }
 		[DispId(5)]
-		MessageCategoryEnumeration MessageCategory { get; }
-		[DispId(6)]
 		bool ResponseIsRequired { get; }
-		[DispId(7)]
+		[DispId(6)]
 		NexoObject.InternalAction CompleteRequest();
-		[DispId(8)]
+		[DispId(7)]
 		SaleToPOIRequest RequestMessage { get; }
-		[DispId(9)]
+		[DispId(8)]
 		NexoObject.InternalAction CompleteReply();
-		[DispId(10)]
+		[DispId(9)]
 		SaleToPOIResponse ReplyMessage { get; }
-		[DispId(11)]
+		[DispId(10)]
 		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
-		[DispId(12)]
+		[DispId(11)]
 		NexoResponseType GetReplyResult();
-		[DispId(13)]
+		[DispId(12)]
 		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
 	}
 
@@ -263,22 +257,20 @@ namespace NEXO
 		[DispId(5)]
 		string ServiceID { get; set; }
 		[DispId(6)]
-		MessageCategoryEnumeration MessageCategory { get; }
-		[DispId(7)]
 		bool ResponseIsRequired { get; }
-		[DispId(8)]
+		[DispId(7)]
 		NexoObject.InternalAction CompleteRequest();
-		[DispId(9)]
+		[DispId(8)]
 		SaleToPOIRequest RequestMessage { get; }
-		[DispId(10)]
+		[DispId(9)]
 		NexoObject.InternalAction CompleteReply();
-		[DispId(11)]
+		[DispId(10)]
 		SaleToPOIResponse ReplyMessage { get; }
-		[DispId(12)]
+		[DispId(11)]
 		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
-		[DispId(13)]
+		[DispId(12)]
 		NexoResponseType GetReplyResult();
-		[DispId(14)]
+		[DispId(13)]
 		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
 	}
 
@@ -300,22 +292,20 @@ namespace NEXO
 		[DispId(6)]
 		string ServiceID { get; set; }
 		[DispId(7)]
-		MessageCategoryEnumeration MessageCategory { get; }
-		[DispId(8)]
 		bool ResponseIsRequired { get; }
-		[DispId(9)]
+		[DispId(8)]
 		NexoObject.InternalAction CompleteRequest();
-		[DispId(10)]
+		[DispId(9)]
 		SaleToPOIRequest RequestMessage { get; }
-		[DispId(11)]
+		[DispId(10)]
 		NexoObject.InternalAction CompleteReply();
-		[DispId(12)]
+		[DispId(11)]
 		SaleToPOIResponse ReplyMessage { get; }
-		[DispId(13)]
+		[DispId(12)]
 		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
-		[DispId(14)]
+		[DispId(13)]
 		NexoResponseType GetReplyResult();
-		[DispId(15)]
+		[DispId(14)]
 		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
 	}
 
@@ -331,22 +321,20 @@ namespace NEXO
 		[DispId(3)]
 		string DeviceID { get; set; }
 		[DispId(4)]
-		MessageCategoryEnumeration MessageCategory { get; }
-		[DispId(5)]
 		bool ResponseIsRequired { get; }
-		[DispId(6)]
+		[DispId(5)]
 		NexoObject.InternalAction CompleteRequest();
-		[DispId(7)]
+		[DispId(6)]
 		SaleToPOIRequest RequestMessage { get; }
-		[DispId(8)]
+		[DispId(7)]
 		NexoObject.InternalAction CompleteReply();
-		[DispId(9)]
+		[DispId(8)]
 		SaleToPOIResponse ReplyMessage { get; }
-		[DispId(10)]
+		[DispId(9)]
 		NexoObject.InternalAction TakeReply(SaleToPOIResponse reply);
-		[DispId(11)]
+		[DispId(10)]
 		NexoResponseType GetReplyResult();
-		[DispId(12)]
+		[DispId(11)]
 		NexoObject.InternalAction SetReplyResult(NexoResponseType result);
 	}
 }

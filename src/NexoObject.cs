@@ -20,11 +20,10 @@ namespace NEXO
         }
 
         private readonly string _messageClass;
+        private readonly MessageCategoryEnumeration _messageCategory;
 
         protected object RequestItem { get; set; }
         protected object ReplyItem { get; set; }
-
-        public MessageCategoryEnumeration MessageCategory { get; private set; }
 
         /// <summary>
         /// True unless a subclass knows that its request needs no reply.
@@ -34,7 +33,7 @@ namespace NEXO
         protected NexoObject(string messageClass, MessageCategoryEnumeration category)
         {
             _messageClass = messageClass;
-            MessageCategory = category;
+            _messageCategory = category;
         }
 
         protected abstract ResponseType GetResponse();
@@ -102,7 +101,7 @@ namespace NEXO
 
         private MessageHeaderType Header(string messageType)
         {
-            var header = new MessageHeaderType() { MessageClass = _messageClass, MessageCategory = MessageCategory.ToString(), MessageType = messageType };
+            var header = new MessageHeaderType() { MessageClass = _messageClass, MessageCategory = _messageCategory.ToString(), MessageType = messageType };
             SetID(header);
             return header;
         }
