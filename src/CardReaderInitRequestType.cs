@@ -270,7 +270,7 @@ namespace NEXO {
             }
             set {
                 leaveCardFlagFieldSpecified = value;           
-                if((leaveCardFlagFieldSpecified) && (leaveCardFlagField == false)) {
+                if((!leaveCardFlagFieldSpecified) && (leaveCardFlagField == false)) {
                     leaveCardFlagField = LeaveCardFlagDefaultValue;
                 }
             }
