@@ -319,7 +319,7 @@ namespace NEXO {
                 {
                     if ((this.CoinsOrBillsAddItem(value) == true))
                     {
-                        return (this.CoinsOrBillsLength());
+                        return (this.CoinsOrBillsLength() - 1);
                     }
                     else
                     {
