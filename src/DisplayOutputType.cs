@@ -270,11 +270,6 @@ namespace NEXO {
             }
             set {
                 this.responseRequiredFlagFieldSpecified = value;
-                // Define default value logic...
-                if ((this.responseRequiredFlagFieldSpecified 
-                            && ((bool)(this.responseRequiredFlagField) == false))) {
-                    this.responseRequiredFlagField = this.responseRequiredFlagDefaultValue;
-                }
             }
         }
 
