@@ -822,11 +822,6 @@ namespace NEXO {
             }
             set {
                 this.waitUserValidationFlagFieldSpecified = value;
-                if ((this.waitUserValidationFlagFieldSpecified == true)) {
-                    if ((this.waitUserValidationFlagField == false)) {
-                        this.waitUserValidationFlagField = this.waitUserValidationFlagDefaultValue;
-                    }
-                }
             }
         }
         
@@ -1189,7 +1184,7 @@ namespace NEXO {
                             && ((this.MinLength == 0) || (this.MinLengthSpecified == false)) 
                             && ((this.MaxLength == 0) || (this.MaxLengthSpecified == false)) 
                             && ((this.MaxDecimalLength == 0) || (this.MaxDecimalLengthSpecified == false)) 
-                            && ((this.WaitUserValidationFlag == false) || (this.WaitUserValidationFlagSpecified == false)) 
+                            && ((this.WaitUserValidationFlag == this.WaitUserValidationFlagDefaultValue) || (this.WaitUserValidationFlagSpecified == false)) 
                             && ((this.FromRightToLeftFlag == false) || (this.FromRightToLeftFlagSpecified == false)) 
                             && ((this.MaskCharactersFlag == false) || (this.MaskCharactersFlagSpecified == false)) 
                             && ((this.BeepKeyFlag == false) || (this.BeepKeyFlagSpecified == false)) 
