@@ -691,7 +691,7 @@ namespace NEXO
                     {
                         if ((this.CustomerOrderReqAddItem(value) == true))
                         {
-                            actualIndex = this.CustomerOrderReqLength();
+                            actualIndex = (this.CustomerOrderReqLength() - 1);
                         }
                         else
                         {
