@@ -774,7 +774,7 @@ namespace NEXO {
             }
             set {
                 this.isReachableFlagFieldSpecified = value;
-                if ((this.isReachableFlagFieldSpecified
+                if (((this.isReachableFlagFieldSpecified == false)
                             && (this.isReachableFlagField == false))) {
                     this.isReachableFlagField = this.isReachableFlagDefaultValue;
                 }
