@@ -261,7 +261,7 @@ namespace NEXO {
             set
 	        {
                 this.customerApprovedFlagFieldSpecified = value;
-                if ((this.customerApprovedFlagFieldSpecified && (this.customerApprovedFlagField == false)))
+                if ((!this.customerApprovedFlagFieldSpecified && (this.customerApprovedFlagField == false)))
                 {
                     this.customerApprovedFlagField = this.CustomerApprovedFlagDefaultValue;
                 }
