@@ -380,7 +380,7 @@ namespace NEXO {
             }
             set {
                 this.reuseCardDataFlagFieldSpecified = value;
-                if ((this.reuseCardDataFlagFieldSpecified == true)) {
+                if ((this.reuseCardDataFlagFieldSpecified == false)) {
                     if ((this.reuseCardDataFlagField == false)) {
                         this.reuseCardDataFlagField = ReuseCardDataFlagDefaultValue;
                     }
