@@ -618,7 +618,7 @@ namespace NEXO {
             }
             set {
                 this.endOfLineFlagFieldSpecified = value;
-                if (((this.endOfLineFlagFieldSpecified == true) 
+                if (((this.endOfLineFlagFieldSpecified == false) 
                             && (this.endOfLineFlagField == false))) {
                     this.endOfLineFlagField = this.endOfLineFlagDefaultValue;
                 }
