@@ -405,7 +405,7 @@ namespace NEXO {
 		public PINRequestType() {
 			this.cardholderPINField = new CardholderPINType();
 		}
-		public PINRequestType(PINRequestType value)
+		public PINRequestType(PINRequestType value) : this()
 		{
 			if (value != null)
 			{
