@@ -81,7 +81,7 @@ namespace NEXO {
 			this.responseField = new ResponseType();
 			this.cardholderPINField = new CardholderPINType();
 		}
-		public PINResponseType(PINResponseType value)
+		public PINResponseType(PINResponseType value) : this()
 		{
 			if (value != null)
 			{
