@@ -597,9 +597,6 @@ namespace NEXO {
             }
             set {
                 this.onlineFlagFieldSpecified = value;
-                if ((this.onlineFlagFieldSpecified && (this.onlineFlagField == false))) {
-                    this.onlineFlagField = this.onlineFlagDefaultValue;
-                }
             }
         }
         
