@@ -50,6 +50,7 @@ namespace NEXO {
 		}
 		public PrintRequestType(PrintRequestType value)
 		{
+			this.printOutputField = new PrintOutputType();
 			if (value != null)
 			{
 				this.PrintOutput = value.PrintOutput;
