@@ -317,7 +317,7 @@ namespace NEXO {
                     if (((ForceEntryModeLength()) == 0)) {
                         if (((WarmResetFlag == false) 
                                     || (WarmResetFlagSpecified == false))) {
-                            if (((LeaveCardFlag == false) 
+                            if (((LeaveCardFlag == LeaveCardFlagDefaultValue) 
                                         || (LeaveCardFlagSpecified == false))) {
                                 if (((MaxWaitingTime == 0) 
                                             || (MaxWaitingTimeSpecified == false))) {

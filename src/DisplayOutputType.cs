@@ -384,7 +384,7 @@ namespace NEXO {
                             || (this.OutputContentSpecified == false)) 
                             && ((MenuEntryLength() == 0) 
                             && (OutputSignatureLength() == 0)))) {
-                    if ((((this.ResponseRequiredFlag != this.ResponseRequiredFlagDefaultValue) 
+                    if ((((this.ResponseRequiredFlag == this.ResponseRequiredFlagDefaultValue) 
                                 || (this.ResponseRequiredFlagSpecified == false)) 
                                 && ((MinimumDisplayTime == this.MinimumDisplayTimeDefaultValue) 
                                 || (this.MinimumDisplayTimeSpecified == false)))) {

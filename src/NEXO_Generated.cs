@@ -790,7 +790,7 @@ namespace NEXO {
                             && this.AcquirerIDSpecified)) {
                     return true;
                 }
-                if ((this.IsReachableFlag
+                if (((this.IsReachableFlag != this.IsReachableFlagDefaultValue)
                             && this.IsReachableFlagSpecified)) {
                     return true;
                 }

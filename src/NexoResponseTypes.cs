@@ -340,7 +340,7 @@ namespace NEXO {
                         return true;
                     }
                 }
-                if ((this.CustomerApprovedFlag == true))
+                if ((this.CustomerApprovedFlag != this.CustomerApprovedFlagDefaultValue))
                 {
                     if ((this.CustomerApprovedFlagSpecified == true))
                     {

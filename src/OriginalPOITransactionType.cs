@@ -519,7 +519,7 @@ namespace NEXO {
                             || (SaleIDSpecified == false))) 
                             && ((POIID == null) 
                             || (POIIDSpecified == false))) 
-                            && ((this.ReuseCardDataFlag == false) 
+                            && ((this.ReuseCardDataFlag == ReuseCardDataFlagDefaultValue) 
                             || (ReuseCardDataFlagSpecified == false))) 
                             && ((CustomerLanguage == null) 
                             || (CustomerLanguageSpecified == false))) 

@@ -661,7 +661,7 @@ namespace NEXO {
                                                         || (this.CharacterStyleSpecified == false))) {
                                                 if (((this.Alignment == null) 
                                                             || (this.AlignmentSpecified == false))) {
-                                                    if (((this.EndOfLineFlag == false) 
+                                                    if (((this.EndOfLineFlag == this.EndOfLineFlagDefaultValue) 
                                                                 || (this.EndOfLineFlagSpecified == false))) {
                                                         return ((this.Value != null) 
                                                                     && (this.ValueSpecified == true));

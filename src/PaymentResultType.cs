@@ -691,7 +691,7 @@ namespace NEXO {
                             && CustomerLanguageSpecified)) {
                     return true;
                 }
-                if ((OnlineFlag 
+                if (((OnlineFlag != OnlineFlagDefaultValue) 
                             && OnlineFlagSpecified)) {
                     return true;
                 }
