@@ -62,7 +62,7 @@ namespace NEXO {
             this.reuseCardDataFlagField = true;
         }
 
-        public OriginalPOITransactionType(OriginalPOITransactionType value) {
+        public OriginalPOITransactionType(OriginalPOITransactionType value) : this() {
 
             if ((value != null)) {
                 this.POITransactionID = value.POITransactionID;

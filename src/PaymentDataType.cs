@@ -59,7 +59,7 @@ using System.ComponentModel;
             splitPaymentFlagField = splitPaymentFlagDefaultValue;
         }
         
-        public PaymentDataType(PaymentDataType value)
+        public PaymentDataType(PaymentDataType value) : this()
         {
             if ((value != null))
             {

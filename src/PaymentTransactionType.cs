@@ -40,7 +40,7 @@ using System.Xml;
             saleItemField = new SaleItemType[0];
         }
         
-        public PaymentTransactionType(PaymentTransactionType value)
+        public PaymentTransactionType(PaymentTransactionType value) : this()
         {
             if ((value != null))
             {

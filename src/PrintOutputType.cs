@@ -329,7 +329,7 @@ namespace NEXO {
 			this.integratedPrintFlagField = integratedPrintFlagDefaultValue;
 			this.requiredSignatureFlagField = requiredSignatureFlagDefaultValue;
 		}
-		public PrintOutputType(PrintOutputType value)
+		public PrintOutputType(PrintOutputType value) : this()
 		{
 			if (value != null)
 			{
