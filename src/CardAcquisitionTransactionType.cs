@@ -649,7 +649,7 @@ namespace NEXO {
                 }
                 if ((this.allowedPaymentBrandField.Length <= index)) {
                     if (this.AllowedPaymentBrandAddItem(value)) {
-                        return this.AllowedPaymentBrandLength();
+                        return this.AllowedPaymentBrandLength() - 1;
                     }
                     return -1;
                 }
@@ -781,7 +781,7 @@ namespace NEXO {
                 }
                 if ((this.allowedLoyaltyBrandField.Length <= index)) {
                     if (this.AllowedLoyaltyBrandAddItem(value)) {
-                        return this.AllowedLoyaltyBrandLength();
+                        return this.AllowedLoyaltyBrandLength() - 1;
                     }
                     return -1;
                 }
@@ -913,7 +913,7 @@ namespace NEXO {
                 }
                 if ((this.forceEntryModeField.Length <= index)) {
                     if (this.ForceEntryModeAddItem(value)) {
-                        return this.ForceEntryModeLength();
+                        return this.ForceEntryModeLength() - 1;
                     }
                     return -1;
                 }

@@ -598,7 +598,7 @@ namespace NEXO
                 }
                 if ((this.allowedProductCodeField.Length <= index)) {
                     if (this.AllowedProductCodeAddItem(value)) {
-                        return this.AllowedProductCodeLength();
+                        return this.AllowedProductCodeLength() - 1;
                     }
                     return -1;
                 }
@@ -722,7 +722,7 @@ namespace NEXO
                 }
                 if ((this.allowedProductField.Length <= index)) {
                     if (this.AllowedProductAddItem(value)) {
-                        return this.AllowedProductLength();
+                        return this.AllowedProductLength() - 1;
                     }
                     return -1;
                 }
@@ -846,7 +846,7 @@ namespace NEXO
                 }
                 if ((this.customerOrderField.Length <= index)) {
                     if (this.CustomerOrderAddItem(value)) {
-                        return this.CustomerOrderLength();
+                        return this.CustomerOrderLength() - 1;
                     }
                     return -1;
                 }
@@ -970,7 +970,7 @@ namespace NEXO
                 }
                 if ((this.entryModeField.Length <= index)) {
                     if (this.EntryModeAddItem(value)) {
-                        return this.EntryModeLength();
+                        return this.EntryModeLength() - 1;
                     }
                     return -1;
                 }

@@ -488,7 +488,7 @@ namespace NEXO {
 
                 if ((this.aPDUDataField.Length <= index)) {
                     if(APDUDataAddItem(value)) {
-                        return this.APDUDataLength();
+                        return this.APDUDataLength() - 1;
                     } else {
                         return -1;
                     }

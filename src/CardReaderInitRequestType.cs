@@ -511,7 +511,7 @@ namespace NEXO {
 
                 if ((this.forceEntryModeField.Length <= index)) {
                     if(ForceEntryModeAddItem(value)) {
-                        return this.ForceEntryModeLength();
+                        return this.ForceEntryModeLength() - 1;
                     } else {
                         return -1;
                     }

@@ -318,7 +318,7 @@ namespace NEXO {
                 {
                     if ((this.TrackDataAddItem(value) == true))
                     {
-                        return (this.TrackDataLength());
+                        return (this.TrackDataLength() - 1);
                     }
                     else
                     {
@@ -483,7 +483,7 @@ namespace NEXO {
                 {
                     if ((this.EntryModeAddItem(value) == true))
                     {
-                        return (this.EntryModeLength());
+                        return (this.EntryModeLength() - 1);
                     }
                     else
                     {

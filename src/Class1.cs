@@ -285,7 +285,7 @@ namespace NEXO
                 {
                     if (this.TransactionToPerformAddItem(value))
                     {
-                        return this.TransactionToPerformLength();
+                        return this.TransactionToPerformLength() - 1;
                     }
                     return -1;
                 }
@@ -703,7 +703,7 @@ namespace NEXO
                 {
                     if (this.LoyaltyDataAddItem(value))
                     {
-                        return this.LoyaltyDataLength();
+                        return this.LoyaltyDataLength() - 1;
                     }
                     return -1;
                 }

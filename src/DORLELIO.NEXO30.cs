@@ -921,7 +921,7 @@ namespace NEXO {
                 }
                 if ((this.saleItemField.Length <= index)) {
                     if (this.SaleItemAddItem(value)) {
-                        return this.SaleItemLength();
+                        return this.SaleItemLength() - 1;
                     }
                     else {
                         return -1;

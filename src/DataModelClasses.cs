@@ -510,7 +510,7 @@ namespace NEXO
                 }
                 if ((this.paymentBrandField.Length <= index)) {
                     if (this.PaymentBrandAddItem(value)) {
-                        return this.PaymentBrandLength();
+                        return this.PaymentBrandLength() - 1;
                     }
                     else {
                         return -1;
@@ -631,7 +631,7 @@ namespace NEXO
                 }
                 if ((this.loyaltyAccountField.Length <= index)) {
                     if (this.LoyaltyAccountAddItem(value)) {
-                        return this.LoyaltyAccountLength();
+                        return this.LoyaltyAccountLength() - 1;
                     }
                     else {
                         return -1;
@@ -752,7 +752,7 @@ namespace NEXO
                 }
                 if ((this.customerOrderField.Length <= index)) {
                     if (this.CustomerOrderAddItem(value)) {
-                        return this.CustomerOrderLength();
+                        return this.CustomerOrderLength() - 1;
                     }
                     else {
                         return -1;

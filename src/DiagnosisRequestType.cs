@@ -317,7 +317,7 @@ namespace NEXO {
                     if ((this.acquirerIDField.Length <= index)) {
                         // Try to do an add if we fall out of bounds.
                         if (this.AcquirerIDAddItem(value)) {
-                            return AcquirerIDLength();
+                            return AcquirerIDLength() - 1;
                         }
                         else {
                             return -1;

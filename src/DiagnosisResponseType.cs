@@ -289,7 +289,7 @@ namespace NEXO {
                     if ((this.loggedSaleIDField.Length <= index)) {
                         // Try to do an add if we fall out of bounds.
                         if (this.LoggedSaleIDAddItem(value)) {
-                            return LoggedSaleIDLength();
+                            return LoggedSaleIDLength() - 1;
                         }
                         else {
                             return -1;
@@ -437,7 +437,7 @@ namespace NEXO {
                     if ((this.hostStatusField.Length <= index)) {
                         // Try to do an add if we fall out of bounds.
                         if (this.HostStatusAddItem(value)) {
-                            return HostStatusLength();
+                            return HostStatusLength() - 1;
                         }
                         else {
                             return -1;

@@ -546,7 +546,7 @@ namespace NEXO {
                 {
                     if (MenuEntryAddItem(value) == true)
                     {
-                        return MenuEntryLength();
+                        return MenuEntryLength() - 1;
                     }
                     return -1;
                 }
@@ -713,7 +713,7 @@ namespace NEXO {
                 {
                     if (OutputSignatureAddItem(value) == true)
                     {
-                        return OutputSignatureLength();
+                        return OutputSignatureLength() - 1;
                     }
                     return -1;
                 }

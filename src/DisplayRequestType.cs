@@ -218,7 +218,7 @@ namespace NEXO {
                 {
                     if (DisplayOutputAddItem(value) == true)
                     {
-                        return DisplayOutputLength();
+                        return DisplayOutputLength() - 1;
                     }
                     return -1;
                 }

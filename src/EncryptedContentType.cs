@@ -262,7 +262,7 @@ namespace NEXO {
                 }
                 if ((this.encryptedDataField.Length <= index)) {
                     if (this.EncryptedDataAddItem(value)) {
-                        return this.EncryptedDataLength();
+                        return this.EncryptedDataLength() - 1;
                     }
                     else {
                         return -1;

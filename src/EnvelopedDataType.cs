@@ -282,7 +282,7 @@ namespace NEXO {
                 }
                 if ((this.itemsField.Length <= index)) {
                     if (this.ItemsAddItem(value)) {
-                        return this.ItemsLength();
+                        return this.ItemsLength() - 1;
                     }
                     else {
                         return -1;

@@ -578,7 +578,7 @@ namespace NEXO
 				if ((this.rejectedMessageField == null)) return -1;
 				if (rejectedMessageField.Length <= index)
 				{
-					if (this.RejectedMessageAddItem(value)==true) return (int) this.RejectedMessageLength();
+					if (this.RejectedMessageAddItem(value)==true) return (int) this.RejectedMessageLength() - 1;
 					return -1;
 				}
 				if (index < 0) index = 0;

@@ -279,7 +279,7 @@ namespace NEXO {
 				}
 				if ((this.transactionTotalsField.Length <= index)) {
 					if (this.TransactionTotalsAddItem(value)) {
-						return this.TransactionTotalsLength();
+						return this.TransactionTotalsLength() - 1;
 					}
 					else {
 						return -1;

@@ -171,7 +171,7 @@ namespace NEXO {
                 }
                 if ((this.relativeDistinguishedNameField.Length <= index)) {
                     if (this.RelativeDistinguishedNameAddItem(value)) {
-                        return this.RelativeDistinguishedNameLength();
+                        return this.RelativeDistinguishedNameLength() - 1;
                     }
                     else {
                         return -1;

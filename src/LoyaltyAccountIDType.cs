@@ -326,7 +326,7 @@ namespace NEXO
                 {
                     // Add it with the normal method
                     if (EntryModeAddItem(value))
-                        return this.EntryModeLength();
+                        return this.EntryModeLength() - 1;
                     else
                         return -1;
                 }

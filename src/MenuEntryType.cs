@@ -565,7 +565,7 @@ namespace NEXO
                 if ((index 
                             >= this.outputTextField.Length)) {
                     if (this.OutputTextAddItem(value)) {
-                        return this.OutputTextLength();
+                        return this.OutputTextLength() - 1;
                     }
                     else {
                         return -1;
@@ -734,7 +734,7 @@ namespace NEXO
                 if ((index 
                             >= this.outputXHTMLField.Length)) {
                     if (this.OutputXHTMLAddItem(value)) {
-                        return this.OutputXHTMLLength();
+                        return this.OutputXHTMLLength() - 1;
                     }
                     else {
                         return -1;

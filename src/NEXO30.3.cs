@@ -281,7 +281,7 @@ namespace NEXO
 				    if (trackDataField == null) return -1;
 				    if (trackDataField.Length <= index)
 				    {
-					    if (TrackDataAddItem(value)) return TrackDataLength();
+					    if (TrackDataAddItem(value)) return TrackDataLength() - 1;
 					    return -1;
 				    }
 				    if (index < 0) index = 0;

@@ -459,7 +459,7 @@ namespace NEXO
                     if (this.saleItemRebateField.Length <= index)
                 {
                     if (SaleItemRebateAddItem(value))
-                        return this.SaleItemRebateLength();
+                        return this.SaleItemRebateLength() - 1;
                     else
                         return -1;
                 }

@@ -403,7 +403,7 @@ namespace NEXO
                 }
                 if ((this.digestAlgorithmField.Length <= index)) {
                     if (this.DigestAlgorithmAddItem(value)) {
-                        return this.DigestAlgorithmLength();
+                        return this.DigestAlgorithmLength() - 1;
                     }
                     else {
                         return -1;
@@ -533,7 +533,7 @@ namespace NEXO
                 }
                 if ((this.certificateField.Length <= index)) {
                     if (this.CertificateAddItem(value)) {
-                        return this.CertificateLength();
+                        return this.CertificateLength() - 1;
                     }
                     else {
                         return -1;
@@ -663,7 +663,7 @@ namespace NEXO
                 }
                 if ((this.signerField.Length <= index)) {
                     if (this.SignerAddItem(value)) {
-                        return this.SignerLength();
+                        return this.SignerLength() - 1;
                     }
                     else {
                         return -1;
@@ -1093,7 +1093,7 @@ namespace NEXO
                 }
                 if ((this.signatureField.Length <= index)) {
                     if (this.SignatureAddItem(value)) {
-                        return this.SignatureLength();
+                        return this.SignatureLength() - 1;
                     }
                     else {
                         return -1;

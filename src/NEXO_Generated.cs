@@ -604,7 +604,7 @@ namespace NEXO {
                 }
                 if ((this.cashHandlingDeviceField.Length <= index)) {
                     if (this.CashHandlingDeviceAddItem(value)) {
-                        return this.CashHandlingDeviceLength();
+                        return this.CashHandlingDeviceLength() - 1;
                     }
                     return -1;
                 }

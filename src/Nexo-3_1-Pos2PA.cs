@@ -1143,7 +1143,7 @@ namespace NEXO {
                 if (performedTransactionField == null) { return retval; }
                 if (performedTransactionField.Length <= index)
                 {
-                    return PerformedTransactionAddItem(value) ? PerformedTransactionLength() : retval;
+                    return PerformedTransactionAddItem(value) ? PerformedTransactionLength() - 1 : retval;
                 }
                 if (0 > index) { index = 0; }
                 int count = 0;

@@ -740,7 +740,7 @@ namespace NEXO {
                 {
                     if (SignaturePointAddItem(value))
                 {
-                    return this.SignaturePointLength();
+                    return this.SignaturePointLength() - 1;
                 }
                     else
                 {

@@ -353,7 +353,7 @@ namespace NEXO {
                 }
                 if ((this.outputTextField.Length <= index)) {
                     if ((this.OutputTextAddItem(value) == true)) {
-                        return this.OutputTextLength();
+                        return this.OutputTextLength() - 1;
                     }
                     else {
                         return -1;
@@ -483,7 +483,7 @@ namespace NEXO {
                 }
                 if ((this.outputXHTMLField.Length <= index)) {
                     if ((this.OutputXHTMLAddItem(value) == true)) {
-                        return this.OutputXHTMLLength();
+                        return this.OutputXHTMLLength() - 1;
                     }
                     else {
                         return -1;

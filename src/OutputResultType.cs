@@ -483,7 +483,7 @@ namespace NEXO
 
 						if(this.ItemsAddItem(value))
 						{
-							return this.ItemsLength();
+							return this.ItemsLength() - 1;
 						}
 						return -1; // Can't Append at the end; unknown error
 
@@ -1302,7 +1302,7 @@ namespace NEXO
 
 						if(this.OutputResultAddItem(value))
 						{
-							return this.OutputResultLength();
+							return this.OutputResultLength() - 1;
 						}
 						return -1; // Can't Append at the end; unknown error
 

@@ -1464,7 +1464,7 @@ namespace NEXO
 				{
 					if ((LoyaltyDataAddItem(value) == true))
 					{
-						return LoyaltyDataLength();
+						return LoyaltyDataLength() - 1;
 					}
 					else
 					{

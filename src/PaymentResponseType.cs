@@ -437,7 +437,7 @@ namespace NEXO
 				if( this.loyaltyResultField.Length <= index )
 				{
 					if( this.LoyaltyResultAddItem(value) )
-						return this.LoyaltyResultLength();
+						return this.LoyaltyResultLength() - 1;
 					return -1;
 				}
 				if( index < 0 ) index = 0;
@@ -545,7 +545,7 @@ namespace NEXO
 				if( this.paymentReceiptField.Length <= index )
 				{
 					if( this.PaymentReceiptAddItem(value) )
-						return this.PaymentReceiptLength();
+						return this.PaymentReceiptLength() - 1;
 					return -1;
 				}
 				if( index < 0 ) index = 0;
@@ -653,7 +653,7 @@ namespace NEXO
 				if( this.customerOrderField.Length <= index )
 				{
 					if( this.CustomerOrderAddItem(value) )
-						return this.CustomerOrderLength();
+						return this.CustomerOrderLength() - 1;
 					return -1;
 				}
 				if( index < 0 ) index = 0;

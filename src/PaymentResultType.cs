@@ -813,7 +813,7 @@ namespace NEXO {
                 }
                 if ((this.currencyConversionField.Length <= index)) {
                     if ((this.CurrencyConversionAddItem(value) == true)) {
-                        return this.CurrencyConversionLength();
+                        return this.CurrencyConversionLength() - 1;
                     }
                     return -1;
                 }
@@ -944,7 +944,7 @@ namespace NEXO {
                 }
                 if ((this.authenticationMethodField.Length <= index)) {
                     if ((this.AuthenticationMethodAddItem(value) == true)) {
-                        return this.AuthenticationMethodLength();
+                        return this.AuthenticationMethodLength() - 1;
                     }
                     return -1;
                 }

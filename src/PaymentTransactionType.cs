@@ -326,7 +326,7 @@ using System.Xml;
                 }
                 if ((this.saleItemField.Length <= index)) {
                     if (this.SaleItemAddItem(value)) {
-                        return SaleItemLength();
+                        return SaleItemLength() - 1;
                     }
                     else {
                         return -1;

@@ -381,7 +381,7 @@ namespace NEXO {
                 }
                 if ((this.elementLoyaltyResult.Length <= index)) {
                     if ((true == this.LoyaltyResultAddItem(value))) {
-                        return this.LoyaltyResultLength();
+                        return this.LoyaltyResultLength() - 1;
                     }
                     else {
                         return -1;

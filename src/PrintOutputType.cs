@@ -485,7 +485,7 @@ namespace NEXO {
 				}
 				if ((this.outputSignatureField.Length <= index)) {
 					if (this.OutputSignatureAddItem(value)) {
-						return this.OutputSignatureLength();
+						return this.OutputSignatureLength() - 1;
 					}
 					else {
 						return -1;

@@ -290,7 +290,7 @@ namespace NEXO {
                 }
                 if ((this.acquirerIDField.Length <= index)) {
                     if (this.AcquirerIDAddItem(value)) {
-                        return this.AcquirerIDLength();
+                        return this.AcquirerIDLength() - 1;
                     }
                     return -1;
                 }

@@ -328,7 +328,7 @@ namespace NEXO {
                 }
                 if ((this.transactionTotalsField.Length <= index)) {
                     if (this.TransactionTotalsAddItem(value)) {
-                        return this.TransactionTotalsLength();
+                        return this.TransactionTotalsLength() - 1;
                     }
                     return -1;
                 }

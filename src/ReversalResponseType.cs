@@ -486,13 +486,13 @@ namespace NEXO {
         {
           return -1;
         }
-        // An index at or past the end appends instead; the return is then the new length, not the
-        // position. E.g. length 3, index 5: appended at 3, returns 4.
+        // An index at or past the end appends instead; the return is then the position it was
+        // appended at. E.g. length 3, index 5: appended at 3, returns 3.
         if ((this.paymentReceiptField.Length <= index))
         {
           if (this.PaymentReceiptAddItem(value))
           {
-            return this.PaymentReceiptLength();
+            return this.PaymentReceiptLength() - 1;
           }
           else
           {

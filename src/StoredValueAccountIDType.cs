@@ -483,7 +483,7 @@ namespace NEXO
 				if ((this.entryModeField.Length <= index)) {
 					bool hasBeenSuccessfull = this.EntryModeAddItem(value);
 					if (hasBeenSuccessfull) {
-						return this.EntryModeLength();
+						return this.EntryModeLength() - 1;
 					}
 					else {
 						return -1;

@@ -230,7 +230,7 @@ namespace NEXO {
                     return -1;
                 }
                 if (index >= this.storedValueDataField.Length) {
-                    return StoredValueDataAddItem(value) ? StoredValueDataLength() : -1;
+                    return StoredValueDataAddItem(value) ? StoredValueDataLength() - 1 : -1;
                 }
                 if (index < 0) {
                     index = 0;

@@ -340,13 +340,13 @@ namespace NEXO {
         {
           return -1;
         }
-        // Past-the-end index appends and returns the new length, not the position; e.g. length 3,
-        // index 7 returns 4.
+        // Past-the-end index appends and returns the position it was appended at; e.g. length 3,
+        // index 7 returns 3.
         if ((this.storedValueResultField.Length <= index))
         {
           if (this.StoredValueResultAddItem(value))
           {
-            return this.StoredValueResultLength();
+            return this.StoredValueResultLength() - 1;
           }
           else
           {

@@ -793,7 +793,7 @@ namespace NEXO
                 {
                     if (AllowedPaymentBrandAddItem(value))
                     {
-                        return this.AllowedPaymentBrandLength();
+                        return this.AllowedPaymentBrandLength() - 1;
                     }
                     else
                     {
@@ -992,7 +992,7 @@ namespace NEXO
                 {
                     if (AcquirerIDAddItem(value))
                     {
-                        return this.AcquirerIDLength();
+                        return this.AcquirerIDLength() - 1;
                     }
                     else
                     {
@@ -1191,7 +1191,7 @@ namespace NEXO
                 {
                     if (AllowedLoyaltyBrandAddItem(value))
                     {
-                        return this.AllowedLoyaltyBrandLength();
+                        return this.AllowedLoyaltyBrandLength() - 1;
                     }
                     else
                     {
@@ -1390,7 +1390,7 @@ namespace NEXO
                 {
                     if (ForceEntryModeAddItem(value))
                     {
-                        return this.ForceEntryModeLength();
+                        return this.ForceEntryModeLength() - 1;
                     }
                     else
                     {

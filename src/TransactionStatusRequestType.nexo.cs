@@ -357,7 +357,7 @@ namespace NEXO
 	     		{
 	     			if (DocumentQualifierAddItem(value)) // Add at the end of the list.
 	     			{
-	        			return DocumentQualifierLength();
+	        			return DocumentQualifierLength() - 1;
 	     			}
 					return -1;
 	     		}

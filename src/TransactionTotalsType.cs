@@ -948,7 +948,7 @@ namespace NEXO {
                 }
                 if ((this.paymentTotalsField.Length <= index)) {
                     if (this.PaymentTotalsAddItem(value)) {
-                        return this.PaymentTotalsLength();
+                        return this.PaymentTotalsLength() - 1;
                     }
                     else {
                         return -1;
@@ -1073,7 +1073,7 @@ namespace NEXO {
                 }
                 if ((this.loyaltyTotalsField.Length <= index)) {
                     if (this.LoyaltyTotalsAddItem(value)) {
-                        return this.LoyaltyTotalsLength();
+                        return this.LoyaltyTotalsLength() - 1;
                     }
                     else {
                         return -1;

@@ -315,7 +315,7 @@ namespace NEXO {
                     return -1;
                 }
                 if (index >= this.messageField.Length) {
-                    return this.MessageAddItem(value) ? this.MessageLength() : -1;
+                    return this.MessageAddItem(value) ? this.MessageLength() - 1 : -1;
                 }
                 if (index < 0) {
                     index = 0;

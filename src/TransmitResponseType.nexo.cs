@@ -280,7 +280,7 @@ namespace NEXO
 	     		{
 	     			if (MessageAddItem(value)) // Add at the end of the list.
 	     			{
-	        			return MessageLength();
+	        			return MessageLength() - 1;
 	     			}
 					return -1;
 	     		}

@@ -308,7 +308,7 @@ namespace NEXO
                 }
                 if ((this.issuerField.Length <= index)) {
                     if ((this.IssuerAddItem(value) == true)) {
-                        return this.IssuerLength();
+                        return this.IssuerLength() - 1;
                     }
                     else {
                         return -1;
@@ -699,7 +699,7 @@ namespace NEXO
                 }
                 if ((this.contentField.Length <= index)) {
                     if ((this.ContentAddItem(value) == true)) {
-                        return this.ContentLength();
+                        return this.ContentLength() - 1;
                     }
                     else {
                         return -1;
@@ -1047,7 +1047,7 @@ namespace NEXO
                 }
                 if ((this.digestField.Length <= index)) {
                     if ((this.DigestAddItem(value) == true)) {
-                        return this.DigestLength();
+                        return this.DigestLength() - 1;
                     }
                     else {
                         return -1;

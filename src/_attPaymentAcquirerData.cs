@@ -420,7 +420,7 @@ namespace NEXO
                 {
                     if (LoyaltyResultAddItem(value))
                     {
-                        return LoyaltyResultLength();
+                        return LoyaltyResultLength() - 1;
                     }
                     else
                     {
@@ -584,7 +584,7 @@ namespace NEXO
                 {
                     if (PaymentReceiptAddItem(value))
                     {
-                        return PaymentReceiptLength();
+                        return PaymentReceiptLength() - 1;
                     }
                     else
                     {
