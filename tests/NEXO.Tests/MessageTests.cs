@@ -54,6 +54,7 @@ namespace NEXO.Tests
             payment.Response.Result = "Failure";
             payment.Response.ErrorCondition = "Refusal";
             payment.PaymentResult.PaymentType = "Normal";
+            payment.PaymentResult.OnlineFlag = false;
 
             var loginXml = Xml.Write(new SaleToPOIResponse { MessageHeader = Header("Login", "Response"), Item = login });
             var paymentXml = Xml.Write(new SaleToPOIResponse { MessageHeader = Header("Payment", "Response"), Item = payment });
@@ -68,6 +69,7 @@ namespace NEXO.Tests
             Assert.Equal("Failure", readPayment.Response.Result);
             Assert.Equal("Refusal", readPayment.Response.ErrorCondition);
             Assert.Equal("Normal", readPayment.PaymentResult.PaymentType);
+            Assert.False(readPayment.PaymentResult.OnlineFlag);
         }
 
         [Fact]
@@ -120,10 +122,12 @@ namespace NEXO.Tests
             diagnosis.LoggedSaleIDAddItem("SALE-0");
             diagnosis.LoggedSaleIDAddItem("SALE-1");
             diagnosis.HostStatusAddItem(new HostStatusType { AcquirerID = "ACQ-1" });
+            Assert.Equal(0, diagnosis.LoggedSaleIDInsertItem(0, "SALE-A"));
+            Assert.Equal(3, diagnosis.LoggedSaleIDInsertItem(9, "SALE-Z"));
 
             var read = Assert.IsType<DiagnosisResponseType>(Xml.Read<SaleToPOIResponse>(Xml.Write(new SaleToPOIResponse { Item = diagnosis })).Item);
 
-            Assert.Equal(new[] { "SALE-0", "SALE-1" }, read.LoggedSaleID);
+            Assert.Equal(new[] { "SALE-A", "SALE-0", "SALE-1", "SALE-Z" }, read.LoggedSaleID);
             Assert.Equal("ACQ-1", read.HostStatusGetItem(0).AcquirerID);
         }
     }

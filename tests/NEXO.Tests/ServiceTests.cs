@@ -80,6 +80,8 @@ namespace NEXO.Tests
             Assert.Equal("Display", header.MessageCategory);
             Assert.Equal("Request", header.MessageType);
             Assert.Matches("^[0-9A-F]{10}$", header.DeviceID);
+            var sent = Assert.IsType<DisplayRequestType>(Xml.Read<SaleToPOIRequest>(Xml.Write(display.RequestMessage)).Item);
+            Assert.False(sent.DisplayOutputGetItem(0).ResponseRequiredFlag);
 
             Assert.Equal(NexoObject.InternalAction.noError, display.SetReplyResult(new NexoResponseType()));
             Assert.Null(display.GetReplyResult());
