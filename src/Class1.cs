@@ -127,7 +127,7 @@ namespace NEXO
         {
             get
             {
-                return bool.Parse("False");
+                return false;
             }
         }
         
@@ -141,7 +141,7 @@ namespace NEXO
                 {
                     return (this.RemoveAllFlag && this.RemoveAllFlagSpecified);
                 }
-                return bool.Parse("True");
+                return true;
             }
         }
         
@@ -194,18 +194,18 @@ namespace NEXO
             {
                 if ((this.transactionToPerformField == null))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 if ((index < 0))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 if ((this.transactionToPerformField.Length <= index))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 this.transactionToPerformField[index] = value;
-                return bool.Parse("True");
+                return true;
             }
             catch (Exception)
             {
@@ -219,7 +219,7 @@ namespace NEXO
             {
                 if ((this.transactionToPerformField == null))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 TransactionToPerformType[] tempList = new TransactionToPerformType[(this.transactionToPerformField.Length + 1)];
                 int loop = 0;
@@ -243,15 +243,15 @@ namespace NEXO
             {
                 if ((this.transactionToPerformField == null))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 if ((index < 0))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 if ((this.transactionToPerformField.Length <= index))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 TransactionToPerformType[] tempList = new TransactionToPerformType[(this.transactionToPerformField.Length - 1)];
                 int loop = 0;
@@ -388,7 +388,7 @@ namespace NEXO
             {
                 if ((this.Item == null))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 return this.ItemSpecified;
             }
@@ -556,10 +556,10 @@ namespace NEXO
                 {
                     if (((this.LoyaltyTransaction == null) || !this.LoyaltyTransactionSpecified))
                     {
-                        return (this.LoyaltyDataLength() != int.Parse("0"));
+                        return (this.LoyaltyDataLength() != 0);
                     }
                 }
-                return bool.Parse("True");
+                return true;
             }
         }
         
@@ -612,18 +612,18 @@ namespace NEXO
             {
                 if ((this.loyaltyDataField == null))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 if ((index < 0))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 if ((this.loyaltyDataField.Length <= index))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 this.loyaltyDataField[index] = value;
-                return bool.Parse("True");
+                return true;
             }
             catch (Exception)
             {
@@ -637,7 +637,7 @@ namespace NEXO
             {
                 if ((this.loyaltyDataField == null))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 LoyaltyDataType[] tempList = new LoyaltyDataType[(this.loyaltyDataField.Length + 1)];
                 int loop = 0;
@@ -661,15 +661,15 @@ namespace NEXO
             {
                 if ((this.loyaltyDataField == null))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 if ((index < 0))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 if ((this.loyaltyDataField.Length <= index))
                 {
-                    return bool.Parse("False");
+                    return false;
                 }
                 LoyaltyDataType[] tempList = new LoyaltyDataType[(this.loyaltyDataField.Length - 1)];
                 int loop = 0;
