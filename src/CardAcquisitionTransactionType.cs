@@ -201,7 +201,7 @@ namespace NEXO {
             }
             set {
                 if ((value == 0)) {
-                    this.totalAmountField = ((double)(0));
+                    this.totalAmountField = 0d;
                     this.totalAmountFieldSpecified = false;
                 }
                 else {

@@ -137,7 +137,7 @@ namespace NEXO {
                 return this.responseRequiredFlagField;
             }
             set {
-                if (((bool)(value) == responseRequiredFlagDefaultValue)) {
+                if ((value == responseRequiredFlagDefaultValue)) {
                     this.responseRequiredFlagField = this.responseRequiredFlagDefaultValue;
                     this.responseRequiredFlagFieldSpecified = false;
                 }
@@ -155,7 +155,7 @@ namespace NEXO {
                 return this.minimumDisplayTimeField;
             }
             set {
-                if (((int)(value) == minimumDisplayTimeDefaultValue)) {
+                if ((value == minimumDisplayTimeDefaultValue)) {
                     this.minimumDisplayTimeField = this.minimumDisplayTimeDefaultValue;
                     this.minimumDisplayTimeFieldSpecified = false;
                 }
@@ -310,7 +310,7 @@ namespace NEXO {
                 this.minimumDisplayTimeFieldSpecified = value;
                 // Define default value logic...
                 if ((this.minimumDisplayTimeFieldSpecified 
-                            && ((int)(this.minimumDisplayTimeField) == 0))) {
+                            && (this.minimumDisplayTimeField == 0))) {
                     this.minimumDisplayTimeField = this.minimumDisplayTimeDefaultValue;
                 }
             }

@@ -174,18 +174,18 @@ namespace NEXO {
         public byte EncryptedDataGetItem(int index) {
             try {
                 if ((this.encryptedDataField == null)) {
-                    return ((byte)(0));
+                    return 0;
                 }
                 if ((0 > index)) {
-                    return ((byte)(0));
+                    return 0;
                 }
                 if ((this.encryptedDataField.Length <= index)) {
-                    return ((byte)(0));
+                    return 0;
                 }
                 return this.encryptedDataField[index];
             }
             catch (System.Exception exc) {
-                return ((byte)(0));
+                return 0;
             }
         }
         

@@ -578,7 +578,7 @@ namespace NEXO
 				if ((this.rejectedMessageField == null)) return -1;
 				if (rejectedMessageField.Length <= index)
 				{
-					if (this.RejectedMessageAddItem(value)==true) return (int) this.RejectedMessageLength() - 1;
+					if (this.RejectedMessageAddItem(value)==true) return this.RejectedMessageLength() - 1;
 					return -1;
 				}
 				if (index < 0) index = 0;
@@ -595,7 +595,7 @@ namespace NEXO
 					position++;
 				}
 				this.RejectedMessage = arrayrejectedMessageField;
-				return (int)index;
+				return index;
 			} catch (Exception) {
 				return -1;
 			}

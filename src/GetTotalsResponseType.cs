@@ -188,18 +188,18 @@ namespace NEXO {
 		{
 			try {
 				if (this.transactionTotalsField == null) {
-					return ((TransactionTotalsType)(null));
+					return null;
 				}
 				if ((0 > index)) {
-					return ((TransactionTotalsType)(null));
+					return null;
 				}
 				if ((this.transactionTotalsField.Length <= index)) {
-					return ((TransactionTotalsType)(null));
+					return null;
 				}
 				return this.transactionTotalsField[index];
 			}
 			catch (System.Exception caught) {
-				return ((TransactionTotalsType)(null));
+				return null;
 			}
 		}
     

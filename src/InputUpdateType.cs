@@ -485,18 +485,18 @@ namespace NEXO {
         public byte OutputSignatureGetItem(int index) {
             try {
                 if ((this.outputSignatureField == null)) {
-                    return ((byte)(0));
+                    return 0;
                 }
                 if ((0 > index)) {
-                    return ((byte)(0));
+                    return 0;
                 }
                 if ((this.outputSignatureField.Length <= index)) {
-                    return ((byte)(0));
+                    return 0;
                 }
                 return this.outputSignatureField[index];
             }
             catch (System.Exception ) {
-                return ((byte)(0));
+                return 0;
             }
         }
         

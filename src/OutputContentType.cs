@@ -392,18 +392,18 @@ namespace NEXO {
         public byte OutputXHTMLGetItem(int index) { 
             try {
                 if ((this.outputXHTMLField == null)) {
-                    return ((byte)(0));
+                    return 0;
                 }
                 if ((0 > index)) {
-                    return ((byte)(0));
+                    return 0;
                 }
                 if ((this.outputXHTMLField.Length <= index)) {
-                    return ((byte)(0));
+                    return 0;
                 }
                 return this.outputXHTMLField[index];
             }
             catch (System.Exception) {
-                return ((byte)(0));
+                return 0;
             }
         }
         
