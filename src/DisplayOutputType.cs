@@ -106,8 +106,7 @@ namespace NEXO {
                 }
                 else {
                     this.menuEntryField = value;
-                    int length = MenuEntryLength();
-                    this.menuEntryFieldSpecified = length>0;
+                    this.menuEntryFieldSpecified = MenuEntryLength()>0;
                 }
             }
         }
@@ -124,8 +123,7 @@ namespace NEXO {
                 }
                 else {
                     this.outputSignatureField = value;
-                    int length = OutputSignatureLength();
-                    this.outputSignatureFieldSpecified = length>0;
+                    this.outputSignatureFieldSpecified = OutputSignatureLength()>0;
                 }
             }
         }
@@ -215,8 +213,7 @@ namespace NEXO {
         [JsonIgnore]
         public bool MenuEntrySpecified {
             get {
-                int length = MenuEntryLength();
-                return this.menuEntryFieldSpecified || (length>0);
+                return this.menuEntryFieldSpecified || (MenuEntryLength()>0);
             }
             set {
                 this.menuEntryFieldSpecified = value;
@@ -227,8 +224,7 @@ namespace NEXO {
         [JsonIgnore]
         public bool OutputSignatureSpecified {
             get {
-                int length = OutputSignatureLength();
-                return this.outputSignatureFieldSpecified || (length>0);
+                return this.outputSignatureFieldSpecified || (OutputSignatureLength()>0);
             }
             set {
                 this.outputSignatureFieldSpecified = value;

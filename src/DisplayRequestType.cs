@@ -44,8 +44,7 @@ namespace NEXO {
                 }
                 else {
                     this.displayOutputField = value;
-                    int length = DisplayOutputLength();
-                    this.displayOutputFieldSpecified = length>0;
+                    this.displayOutputFieldSpecified = DisplayOutputLength()>0;
                 }
             }
         }
@@ -54,8 +53,7 @@ namespace NEXO {
         [JsonIgnore]
         public bool DisplayOutputSpecified {
             get {
-                int length = DisplayOutputLength();
-                return this.displayOutputFieldSpecified || length>0;
+                return this.displayOutputFieldSpecified || DisplayOutputLength()>0;
             }
             set {
                 this.displayOutputFieldSpecified = value;

@@ -617,9 +617,8 @@ namespace NEXO {
                     array[loop] = this.cashHandlingDeviceField[loop];
                 }
                 array[index] = value;
-                int oldPos = loop;
                 int newPos = (index + 1);
-                for (loop = oldPos; (loop < this.cashHandlingDeviceField.Length); loop = (loop + 1)) {
+                for (; (loop < this.cashHandlingDeviceField.Length); loop = (loop + 1)) {
                     array[newPos] = this.cashHandlingDeviceField[loop];
                     newPos = (newPos + 1);
                 }
