@@ -473,17 +473,17 @@ namespace NEXO {
                     return false;
                 }
 
-                long byteIndex = 0;
+                long itemIndex = 0;
                 string[] newField = new string[(this.forceEntryModeField.Length - 1)];
                 // copy the old array elements up to the specified index to the new array
-                for (byteIndex = 0; (byteIndex < index); byteIndex = (byteIndex + 1)) {
-                    newField[byteIndex] = this.forceEntryModeField[byteIndex];
+                for (itemIndex = 0; (itemIndex < index); itemIndex = (itemIndex + 1)) {
+                    newField[itemIndex] = this.forceEntryModeField[itemIndex];
                 }
                 // skip the specified index array element
-                byteIndex = (byteIndex + 1);
+                itemIndex = (itemIndex + 1);
                 // copy the old array elements after the specified filed to the new array
-                for (; (byteIndex < this.forceEntryModeField.Length); byteIndex = (byteIndex + 1)) {
-                    newField[(byteIndex - 1)] = this.forceEntryModeField[byteIndex];
+                for (; (itemIndex < this.forceEntryModeField.Length); itemIndex = (itemIndex + 1)) {
+                    newField[(itemIndex - 1)] = this.forceEntryModeField[itemIndex];
                 }
                 // Use the public variable for assignment
                 this.ForceEntryMode = newField;

@@ -213,13 +213,13 @@ namespace NEXO {
                 if ((this.encryptedDataField == null)) {
                     return false;
                 }
-                byte[] old = new byte[(this.encryptedDataField.Length + 1)];
+                byte[] newArray = new byte[(this.encryptedDataField.Length + 1)];
                 int i = 0;
                 for (i = 0; (i < this.encryptedDataField.Length); i = (i + 1)) {
-                    old[i] = this.encryptedDataField[i];
+                    newArray[i] = this.encryptedDataField[i];
                 }
-                old[i] = value;
-                this.EncryptedData = old;
+                newArray[i] = value;
+                this.EncryptedData = newArray;
                 return true;
             }
             catch (System.Exception exc) {
@@ -238,16 +238,16 @@ namespace NEXO {
                 if ((this.encryptedDataField.Length <= index)) {
                     return false;
                 }
-                byte[] old = new byte[(this.encryptedDataField.Length - 1)];
+                byte[] newArray = new byte[(this.encryptedDataField.Length - 1)];
                 int i = 0;
                 for (i = 0; (i < index); i = (i + 1)) {
-                    old[i] = this.encryptedDataField[i];
+                    newArray[i] = this.encryptedDataField[i];
                 }
                 i = (index + 1);
                 for (; (i < this.encryptedDataField.Length); i = (i + 1)) {
-                    old[(i - 1)] = this.encryptedDataField[i];
+                    newArray[(i - 1)] = this.encryptedDataField[i];
                 }
-                this.EncryptedData = old;
+                this.EncryptedData = newArray;
                 return true;
             }
             catch (System.Exception exc) {
@@ -271,19 +271,19 @@ namespace NEXO {
                 if ((index < 0)) {
                     index = 0;
                 }
-                byte[] old = new byte[(this.encryptedDataField.Length + 1)];
+                byte[] newArray = new byte[(this.encryptedDataField.Length + 1)];
                 int i = 0;
                 for (i = 0; (i < index); i = (i + 1)) {
-                    old[i] = this.encryptedDataField[i];
+                    newArray[i] = this.encryptedDataField[i];
                 }
-                old[index] = value;
+                newArray[index] = value;
                 int j = 0;
                 int k = (index + 1);
                 for (j = i; (j < this.encryptedDataField.Length); j = (j + 1)) {
-                    old[k] = this.encryptedDataField[j];
+                    newArray[k] = this.encryptedDataField[j];
                     k = (k + 1);
                 }
-                this.EncryptedData = old;
+                this.EncryptedData = newArray;
                 return index;
             }
             catch (System.Exception exc) {

@@ -233,13 +233,13 @@ namespace NEXO {
                 if ((this.itemsField == null)) {
                     return false;
                 }
-                object[] old = new object[(this.itemsField.Length + 1)];
+                object[] newArray = new object[(this.itemsField.Length + 1)];
                 int i = 0;
                 for (i = 0; (i < this.itemsField.Length); i = (i + 1)) {
-                    old[i] = this.itemsField[i];
+                    newArray[i] = this.itemsField[i];
                 }
-                old[i] = value;
-                this.Items = old;
+                newArray[i] = value;
+                this.Items = newArray;
                 return true;
             }
             catch (System.Exception exc) {
@@ -258,16 +258,16 @@ namespace NEXO {
                 if ((this.itemsField.Length <= index)) {
                     return false;
                 }
-                object[] old = new object[(this.itemsField.Length - 1)];
+                object[] newArray = new object[(this.itemsField.Length - 1)];
                 int i = 0;
                 for (i = 0; (i < index); i = (i + 1)) {
-                    old[i] = this.itemsField[i];
+                    newArray[i] = this.itemsField[i];
                 }
                 i = (index + 1);
                 for (; (i < this.itemsField.Length); i = (i + 1)) {
-                    old[(i - 1)] = this.itemsField[i];
+                    newArray[(i - 1)] = this.itemsField[i];
                 }
-                this.Items = old;
+                this.Items = newArray;
                 return true;
             }
             catch (System.Exception exc) {
@@ -291,19 +291,19 @@ namespace NEXO {
                 if ((index < 0)) {
                     index = 0;
                 }
-                object[] old = new object[(this.itemsField.Length + 1)];
+                object[] newArray = new object[(this.itemsField.Length + 1)];
                 int i = 0;
                 for (i = 0; (i < index); i = (i + 1)) {
-                    old[i] = this.itemsField[i];
+                    newArray[i] = this.itemsField[i];
                 }
-                old[index] = value;
+                newArray[index] = value;
                 int j = 0;
                 int k = (index + 1);
                 for (j = i; (j < this.itemsField.Length); j = (j + 1)) {
-                    old[k] = this.itemsField[j];
+                    newArray[k] = this.itemsField[j];
                     k = (k + 1);
                 }
-                this.Items = old;
+                this.Items = newArray;
                 return index;
             }
             catch (System.Exception exc) {

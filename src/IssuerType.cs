@@ -122,13 +122,13 @@ namespace NEXO {
                 if ((this.relativeDistinguishedNameField == null)) {
                     return false;
                 }
-                RelativeDistinguishedNameType[] old = new RelativeDistinguishedNameType[(this.relativeDistinguishedNameField.Length + 1)];
+                RelativeDistinguishedNameType[] newArray = new RelativeDistinguishedNameType[(this.relativeDistinguishedNameField.Length + 1)];
                 int i = 0;
                 for (i = 0; (i < this.relativeDistinguishedNameField.Length); i = (i + 1)) {
-                    old[i] = this.relativeDistinguishedNameField[i];
+                    newArray[i] = this.relativeDistinguishedNameField[i];
                 }
-                old[i] = value;
-                this.RelativeDistinguishedName = old;
+                newArray[i] = value;
+                this.RelativeDistinguishedName = newArray;
                 return true;
             }
             catch (System.Exception exc) {
@@ -147,16 +147,16 @@ namespace NEXO {
                 if ((this.relativeDistinguishedNameField.Length <= index)) {
                     return false;
                 }
-                RelativeDistinguishedNameType[] old = new RelativeDistinguishedNameType[(this.relativeDistinguishedNameField.Length - 1)];
+                RelativeDistinguishedNameType[] newArray = new RelativeDistinguishedNameType[(this.relativeDistinguishedNameField.Length - 1)];
                 int i = 0;
                 for (i = 0; (i < index); i = (i + 1)) {
-                    old[i] = this.relativeDistinguishedNameField[i];
+                    newArray[i] = this.relativeDistinguishedNameField[i];
                 }
                 i = (index + 1);
                 for (; (i < this.relativeDistinguishedNameField.Length); i = (i + 1)) {
-                    old[(i - 1)] = this.relativeDistinguishedNameField[i];
+                    newArray[(i - 1)] = this.relativeDistinguishedNameField[i];
                 }
-                this.RelativeDistinguishedName = old;
+                this.RelativeDistinguishedName = newArray;
                 return true;
             }
             catch (System.Exception exc) {
@@ -180,19 +180,19 @@ namespace NEXO {
                 if ((index < 0)) {
                     index = 0;
                 }
-                RelativeDistinguishedNameType[] old = new RelativeDistinguishedNameType[(this.relativeDistinguishedNameField.Length + 1)];
+                RelativeDistinguishedNameType[] newArray = new RelativeDistinguishedNameType[(this.relativeDistinguishedNameField.Length + 1)];
                 int i = 0;
                 for (i = 0; (i < index); i = (i + 1)) {
-                    old[i] = this.relativeDistinguishedNameField[i];
+                    newArray[i] = this.relativeDistinguishedNameField[i];
                 }
-                old[index] = value;
+                newArray[index] = value;
                 int j = 0;
                 int k = (index + 1);
                 for (j = i; (j < this.relativeDistinguishedNameField.Length); j = (j + 1)) {
-                    old[k] = this.relativeDistinguishedNameField[j];
+                    newArray[k] = this.relativeDistinguishedNameField[j];
                     k = (k + 1);
                 }
-                this.RelativeDistinguishedName = old;
+                this.RelativeDistinguishedName = newArray;
                 return index;
             }
             catch (System.Exception exc) {
