@@ -101,7 +101,7 @@ namespace NEXO
 			}
 			set {
 				if ((value == 0)) {
-					this.soundVolumeField = new int();
+					this.soundVolumeField = 0;
 					this.soundVolumeFieldSpecified = false;
 				}
 				else {

@@ -39,7 +39,7 @@ namespace NEXO
 			this.StoredValueProvider = value.StoredValueProvider;
 			this.OwnerName = value.OwnerName;
 			this.ExpiryDate = value.ExpiryDate;
-			this.EntryMode = ((string[])(value.EntryMode));
+			this.EntryMode = value.EntryMode;
 			this.IdentificationType = value.IdentificationType;
 			this.Value = value.Value;
 			this.StoredValueAccountTypeSpecified = value.StoredValueAccountTypeSpecified;

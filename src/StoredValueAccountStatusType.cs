@@ -55,7 +55,7 @@ namespace NEXO
 			}
 			set {
 				if ((value == 0)) {
-					this.currentBalanceField = new double();
+					this.currentBalanceField = 0d;
 					this.currentBalanceFieldSpecified = false;
 				}
 				else {

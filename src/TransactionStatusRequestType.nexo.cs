@@ -235,22 +235,22 @@ namespace NEXO
 			{
         		if (documentQualifierField == null)
         		{
-	        		return (string)null;
+	        		return null;
 	    		}
     			if (0 > index)
     			{
-	        		return (string)null;
+	        		return null;
     			}
 	     		if (documentQualifierField.Length <= index)
 	     		{
-	     			return (string)null;
+	     			return null;
 	     		}
 	    
-				return (string)this.documentQualifierField[index];
+				return this.documentQualifierField[index];
 	    	}
 	    	catch (Exception)
 	    	{
-				return (string)null;
+				return null;
 	    	}
         }
 

@@ -158,22 +158,22 @@ namespace NEXO
 			{
         		if (messageField == null)
         		{
-	        		return (byte)0;
+	        		return 0;
 	    		}
     			if (0 > index)
     			{
-	        		return (byte)0;
+	        		return 0;
     			}
 	     		if (messageField.Length <= index)
 	     		{
-	     			return (byte)0;
+	     			return 0;
 	     		}
 	    
-				return (byte)this.messageField[index];
+				return this.messageField[index];
 	    	}
 	    	catch (Exception)
 	    	{
-				return (byte)0;
+				return 0;
 	    	}
         }
 
