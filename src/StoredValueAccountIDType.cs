@@ -481,8 +481,7 @@ namespace NEXO
 					return -1;
 				}
 				if ((this.entryModeField.Length <= index)) {
-					bool hasBeenSuccessfull = this.EntryModeAddItem(value);
-					if (hasBeenSuccessfull) {
+					if (this.EntryModeAddItem(value)) {
 						return this.EntryModeLength() - 1;
 					}
 					else {
@@ -499,7 +498,7 @@ namespace NEXO
 				}
 				arrayItem[index] = value;
 				int arrayCounter = (index + 1);
-				for (loopCounter = loopCounter; (loopCounter < this.entryModeField.Length); loopCounter = (loopCounter + 1)) {
+				for (; (loopCounter < this.entryModeField.Length); loopCounter = (loopCounter + 1)) {
 					arrayItem[arrayCounter] = this.entryModeField[loopCounter];
 					arrayCounter = (arrayCounter + 1);
 				}
