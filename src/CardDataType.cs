@@ -612,7 +612,7 @@ namespace NEXO
                 }
                 arrayItem[loop1] = value;
                 int loop2 = (index + 1);
-                for (loop1 = loop1; (loop1 < this.allowedProductCodeField.Length); loop1 = (loop1 + 1)) {
+                for (; (loop1 < this.allowedProductCodeField.Length); loop1 = (loop1 + 1)) {
                     arrayItem[loop2] = this.allowedProductCodeField[loop1];
                     loop2 = (loop2 + 1);
                 }
@@ -736,7 +736,7 @@ namespace NEXO
                 }
                 arrayItem[loop1] = value;
                 int loop2 = (index + 1);
-                for (loop1 = loop1; (loop1 < this.allowedProductField.Length); loop1 = (loop1 + 1)) {
+                for (; (loop1 < this.allowedProductField.Length); loop1 = (loop1 + 1)) {
                     arrayItem[loop2] = this.allowedProductField[loop1];
                     loop2 = (loop2 + 1);
                 }
@@ -860,7 +860,7 @@ namespace NEXO
                 }
                 arrayItem[loop1] = value;
                 int loop2 = (index + 1);
-                for (loop1 = loop1; (loop1 < this.customerOrderField.Length); loop1 = (loop1 + 1)) {
+                for (; (loop1 < this.customerOrderField.Length); loop1 = (loop1 + 1)) {
                     arrayItem[loop2] = this.customerOrderField[loop1];
                     loop2 = (loop2 + 1);
                 }
@@ -984,7 +984,7 @@ namespace NEXO
                 }
                 arrayItem[loop1] = value;
                 int loop2 = (index + 1);
-                for (loop1 = loop1; (loop1 < this.entryModeField.Length); loop1 = (loop1 + 1)) {
+                for (; (loop1 < this.entryModeField.Length); loop1 = (loop1 + 1)) {
                     arrayItem[loop2] = this.entryModeField[loop1];
                     loop2 = (loop2 + 1);
                 }

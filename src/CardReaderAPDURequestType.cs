@@ -507,7 +507,7 @@ namespace NEXO {
                 // copy the new array element to the specified index
                 newField[index] = value;
                 // copy the remaining old array elements to the new array
-                for (counter = counter; (counter < this.aPDUDataField.Length); counter = (counter + 1)) {
+                for (; (counter < this.aPDUDataField.Length); counter = (counter + 1)) {
                     newField[(counter + 1)] = this.aPDUDataField[counter];
                 }
                 // Use the public variable for assignment
