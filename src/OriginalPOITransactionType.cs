@@ -59,7 +59,7 @@ namespace NEXO {
         public OriginalPOITransactionType() {
             this.pOITransactionIDField = new TransactionIdentificationType();
             this.hostTransactionIDField = new TransactionIdentificationType();
-            this.reuseCardDataFlagField = true;
+            this.reuseCardDataFlagField = this.reuseCardDataFlagDefaultValue;
         }
 
         public OriginalPOITransactionType(OriginalPOITransactionType value) : this() {
